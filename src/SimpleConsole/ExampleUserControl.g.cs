@@ -1,0 +1,7 @@
+namespace SimpleConsole {
+    public partial class ExampleUserControl : System.Windows.Controls.UserControl {
+        public ExampleUserControl() {
+            this.InitializeComponent();
+        }
+    }
+}
